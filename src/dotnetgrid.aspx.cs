@@ -78,6 +78,7 @@ namespace beyondasp2
 		///		the contents of this method with the code editor.
 		/// </summary>
 		private void InitializeComponent() {    
+            this.dsPersons = new beyondasp2.sqlxml.persons();
             this.Load += new System.EventHandler(this.Page_Load);
         }
 		#endregion

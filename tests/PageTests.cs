@@ -1,0 +1,44 @@
+using System.Text.RegularExpressions;
+
+// The data files are the site's own: src/sqlxml/sampledata.xml (12 persons, Lindqvist first) and
+// the pubs stand-in stubs/pubs/templates/alldata.xml (12 others, Almeida first); 10 to a page.
+public class PageTests
+{
+    [Fact]
+    public async Task DotnetgridListsTheStandInPersonsUnderClsHeaderCells()
+    {
+        var browser = await Browser.Open("dotnetgrid.aspx");
+        Assert.Equal(new[] { "611-40-2287", "622-51-3398", "633-62-4409" }, browser.Column("dgperson", "SSN").Take(3));
+        Assert.Equal(10, browser.Column("dgperson", "SSN").Length);
+        Assert.Equal(5, Regex.Matches(browser.Rows("dgperson")[0], @"<td class=""clsHeader"">").Count);
+    }
+
+    [Theory]
+    [InlineData("dotnetgrid.aspx", "Mehta", "Lowell")]
+    public async Task NextPageLinkShowsTheSecondPage(string page, params string[] secondPage)
+    {
+        var browser = await Browser.Open(page);
+        await browser.Click("dgperson", "&gt;");
+        Assert.Equal(secondPage, browser.Column("dgperson", "Last name"));
+    }
+
+    [Theory]
+    [InlineData("dotnetgrid.aspx", "Lowell")]
+    public async Task HeaderLinkSortsTheWholeList(string page, string fromSecondPage)
+    {
+        var browser = await Browser.Open(page);
+        await browser.Click("dgperson", "Last name");
+        var names = browser.Column("dgperson", "Last name");
+        Assert.Equal(names.Order(StringComparer.Ordinal), names);
+        Assert.Contains(fromSecondPage, names);
+    }
+
+    [Theory]
+    [InlineData("dotnetgrid.aspx", "622-51-3398")]
+    public async Task EditLinkPutsItsRowIntoTextBoxes(string page, string ssn)
+    {
+        var browser = await Browser.Open(page);
+        await browser.Click("dgperson", "Edit", ssn);
+        Assert.Contains($@"<input type=""text"" value=""{ssn}""", Assert.Single(browser.Rows("dgperson"), r => r.Contains("<input")));
+    }
+}
