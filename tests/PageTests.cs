@@ -13,6 +13,14 @@ public class PageTests
         Assert.Equal(5, Regex.Matches(browser.Rows("dgperson")[0], @"<td class=""clsHeader"">").Count);
     }
 
+    [Fact]
+    public async Task DotnettransformShowsEachPersonWithPhoneAndTitles()
+    {
+        var browser = await Browser.Open("dotnettransform.aspx");
+        Assert.Matches(@"<td>Nora\sWhitaker</td>\s*<td>617 555-0122</td>\s*<td>The Patient Engineer<br>Gears and Grammar<br></td>", browser.Html);
+        Assert.Equal(1 + 12, Regex.Matches(browser.Html, "<tr>").Count);
+    }
+
     [Theory]
     [InlineData("dotnetgrid.aspx", "Mehta", "Lowell")]
     public async Task NextPageLinkShowsTheSecondPage(string page, params string[] secondPage)
