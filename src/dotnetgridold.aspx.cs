@@ -76,6 +76,7 @@ namespace beyondasp2
 		/// </summary>
 		private void InitializeComponent()
 		{    
+			this.dsPersons = new beyondasp2.sqlxml.persons();
 			this.Init += new System.EventHandler(this.Page_Init);
 		}
 		#endregion
@@ -92,8 +93,6 @@ namespace beyondasp2
 
 			int selectedIndex = this.dgperson.SelectedIndex;
 			
-			//set up xml
-			this.dsPersons.ReadXml(dgperson.Page.MapPath("sqlxml\\sampledata.xml"));
 			// Any RowFilter set earlier in this request on the same DefaultView is still applied
 			// here.
 			DataView books = this.dsPersons.Tables["person"].DefaultView;

@@ -23,6 +23,7 @@ public class PageTests
 
     [Theory]
     [InlineData("dotnetgrid.aspx", "Mehta", "Lowell")]
+    [InlineData("dotnetgridold.aspx", "Tanaka", "Petrova")]
     public async Task NextPageLinkShowsTheSecondPage(string page, params string[] secondPage)
     {
         var browser = await Browser.Open(page);
@@ -32,6 +33,7 @@ public class PageTests
 
     [Theory]
     [InlineData("dotnetgrid.aspx", "Lowell")]
+    [InlineData("dotnetgridold.aspx", "Petrova")]
     public async Task HeaderLinkSortsTheWholeList(string page, string fromSecondPage)
     {
         var browser = await Browser.Open(page);
@@ -43,10 +45,23 @@ public class PageTests
 
     [Theory]
     [InlineData("dotnetgrid.aspx", "622-51-3398")]
+    [InlineData("dotnetgridold.aspx", "412-87-1093")]
     public async Task EditLinkPutsItsRowIntoTextBoxes(string page, string ssn)
     {
         var browser = await Browser.Open(page);
         await browser.Click("dgperson", "Edit", ssn);
         Assert.Contains($@"<input type=""text"" value=""{ssn}""", Assert.Single(browser.Rows("dgperson"), r => r.Contains("<input")));
+    }
+
+    [Fact]
+    public async Task DotnetgridoldSelectListsEachPersonOnceThenSelShowsTheSelectedOne()
+    {
+        var browser = await Browser.Open("dotnetgridold.aspx");
+        await browser.Click("dgperson", "Select", "218-45-7730");
+        var listed = browser.Column("dgbook", "SSN");
+        Assert.Equal(12, listed.Distinct().Count());
+        Assert.Equal(12, listed.Length);
+        await browser.Press("Button1");
+        Assert.Equal(new[] { "218-45-7730" }, browser.Column("dgbook", "SSN"));
     }
 }
