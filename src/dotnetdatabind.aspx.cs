@@ -86,6 +86,7 @@ namespace beyondasp2
 		/// </summary>
 		private void InitializeComponent()
 		{    
+			this.dsPersons = new beyondasp2.sqlxml.persons();
 			this.Init += new System.EventHandler(this.Page_Init);
 			this.dgperson.SelectedIndexChanged += new System.EventHandler(this.dgperson_SelectedIndexChanged);
 		}

@@ -34,6 +34,7 @@ public class PageTests
     [Theory]
     [InlineData("dotnetgrid.aspx", "Lowell")]
     [InlineData("dotnetgridold.aspx", "Petrova")]
+    [InlineData("dotnetdatabind.aspx", "Petrova")]
     public async Task HeaderLinkSortsTheWholeList(string page, string fromSecondPage)
     {
         var browser = await Browser.Open(page);
@@ -46,11 +47,22 @@ public class PageTests
     [Theory]
     [InlineData("dotnetgrid.aspx", "622-51-3398")]
     [InlineData("dotnetgridold.aspx", "412-87-1093")]
+    [InlineData("dotnetdatabind.aspx", "412-87-1093")]
     public async Task EditLinkPutsItsRowIntoTextBoxes(string page, string ssn)
     {
         var browser = await Browser.Open(page);
         await browser.Click("dgperson", "Edit", ssn);
         Assert.Contains($@"<input type=""text"" value=""{ssn}""", Assert.Single(browser.Rows("dgperson"), r => r.Contains("<input")));
+    }
+
+    [Fact]
+    public async Task DotnetdatabindCountsTheTableRowsAndNumbersThePagerRow()
+    {
+        var browser = await Browser.Open("dotnetdatabind.aspx");
+        Assert.Equal("301-22-4187", browser.Column("dgperson", "SSN")[0]);
+        // The table's rows: a top pager and a footer (both hidden), the header, ten persons, the pager.
+        Assert.Contains(@"<span id=""Label2"">14</span>", browser.Html);
+        Assert.Matches(@"^<tr>\s*<td colspan=""5"">13</td>\s*</tr>$", browser.Rows("dgperson")[^1]);
     }
 
     [Fact]
