@@ -117,9 +117,6 @@ namespace beyondasp2
 
 
 
-			// The XML is read into dsPersons again before filtering, even though Page_Load already
-			// read it on this request.
-			dsPersons.ReadXml(dgperson.Page.MapPath("sqlxml\\sampledata.xml"));
 			DataView view = dsPersons.Tables["person"].DefaultView;
 			// Quotes are doubled so the key stays one literal. A null id becomes an empty literal,
 			// which matches only an empty number.
@@ -137,12 +134,12 @@ namespace beyondasp2
 		{
 			// The new page index must be set before rebinding, or the grid renders the old page.
 			dgperson.CurrentPageIndex = e.NewPageIndex;        
-			dgperson.DataBind();
+			LoadPersonsGrid();
 		}
 		public void dgperson_EditCommand(object Sender, DataGridCommandEventArgs e)
 		{
 			dgperson.EditItemIndex = e.Item.ItemIndex; 
-			dgperson.DataBind(); 
+			LoadPersonsGrid(); 
 
 		}
 		public void dgperson_SortCommand(object Sender, DataGridSortCommandEventArgs e)
@@ -150,7 +147,7 @@ namespace beyondasp2
 		  // The sort is stored on the shared DefaultView, but GetPersons hands out this same view,
 		  // so it applies on later binds too.
 		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression.ToString();
-		  dgperson.DataBind();
+		  LoadPersonsGrid();
 		}
 		#region Web Form Designer generated code
 		override protected void OnInit(EventArgs e)
@@ -168,6 +165,7 @@ namespace beyondasp2
 		/// </summary>
 		private void InitializeComponent()
 		{    
+			this.dsPersons = new beyondasp2.sqlxml.persons();
 			this.Init += new System.EventHandler(this.Page_Init);
 			this.dgperson.SelectedIndexChanged += new System.EventHandler(this.dgperson_SelectedIndexChanged);
 		}

@@ -24,6 +24,7 @@ public class PageTests
     [Theory]
     [InlineData("dotnetgrid.aspx", "Mehta", "Lowell")]
     [InlineData("dotnetgridold.aspx", "Tanaka", "Petrova")]
+    [InlineData("test.aspx", "Tanaka", "Petrova")]
     public async Task NextPageLinkShowsTheSecondPage(string page, params string[] secondPage)
     {
         var browser = await Browser.Open(page);
@@ -35,6 +36,7 @@ public class PageTests
     [InlineData("dotnetgrid.aspx", "Lowell")]
     [InlineData("dotnetgridold.aspx", "Petrova")]
     [InlineData("dotnetdatabind.aspx", "Petrova")]
+    [InlineData("test.aspx", "Petrova")]
     public async Task HeaderLinkSortsTheWholeList(string page, string fromSecondPage)
     {
         var browser = await Browser.Open(page);
@@ -48,6 +50,7 @@ public class PageTests
     [InlineData("dotnetgrid.aspx", "622-51-3398")]
     [InlineData("dotnetgridold.aspx", "412-87-1093")]
     [InlineData("dotnetdatabind.aspx", "412-87-1093")]
+    [InlineData("test.aspx", "412-87-1093")]
     public async Task EditLinkPutsItsRowIntoTextBoxes(string page, string ssn)
     {
         var browser = await Browser.Open(page);
@@ -75,5 +78,42 @@ public class PageTests
         Assert.Equal(12, listed.Length);
         await browser.Press("Button1");
         Assert.Equal(new[] { "218-45-7730" }, browser.Column("dgbook", "SSN"));
+    }
+
+    [Fact]
+    public async Task TestPageDetailsShowTheSelectedPersonOnce()
+    {
+        var browser = await Browser.Open("test.aspx");
+        Assert.Equal(new[] { "301-22-4187" }, browser.Column("dgbook", "SSN"));
+        await browser.Click("dgperson", "Select", "218-45-7730");
+        Assert.Equal(new[] { "218-45-7730" }, browser.Column("dgbook", "SSN"));
+    }
+
+    [Fact]
+    public async Task TestPageDetailsFollowTheFirstPersonAfterPagingAndSorting()
+    {
+        var browser = await Browser.Open("test.aspx");
+        await browser.Click("dgperson", "&gt;");
+        Assert.Equal(new[] { "395-80-1147" }, browser.Column("dgbook", "SSN"));
+        await browser.Click("dgperson", "Last name");
+        Assert.Equal(new[] { "Tanaka" }, browser.Column("dgbook", "Last name"));
+    }
+
+    [Fact]
+    public async Task TestPageHidesTheDetailsWhenThereAreNoPersons()
+    {
+        var data = Path.Combine(AppContext.BaseDirectory, "../../../../src/sqlxml/sampledata.xml");
+        var kept = File.ReadAllText(data);
+        File.WriteAllText(data, "<persons />");
+        try
+        {
+            var browser = await Browser.Open("test.aspx");
+            Assert.Empty(browser.Column("dgperson", "SSN"));
+            Assert.DoesNotContain("dgbook", browser.Html);
+        }
+        finally
+        {
+            File.WriteAllText(data, kept);
+        }
     }
 }
