@@ -14,7 +14,9 @@ start() {
 }
 stop() {
 	nginx -p "$top" -c "$top/nginx.conf" -s stop 2>/dev/null || true
-	kill "$(cat /tmp/beyondasp2-mono.pid 2>/dev/null)" 2>/dev/null || true
+	local pid
+	pid=$(cat /tmp/beyondasp2-mono.pid 2>/dev/null) && kill "$pid" 2>/dev/null || return 0
+	while kill -0 "$pid" 2>/dev/null; do sleep 1; done
 }
 case "$1" in
 	start) start ;;
