@@ -21,7 +21,8 @@ namespace beyondasp2
             // The data is read again on every request, postbacks included, so each event handler
             // binds against a fresh copy; edits held only in this DataSet are lost on the next
             // request.
-            dsPersons.ReadXml( new System.Xml.XmlTextReader("http://localhost/pubs/templates/alldata.xml"));
+            using (System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader("http://localhost/pubs/templates/alldata.xml"))
+                dsPersons.ReadXml( reader);
             // Binding here runs before any paging, edit or sort event, which is why each handler
             // binds again after changing grid state.
             this.dgperson.DataBind();
