@@ -20,12 +20,12 @@ namespace beyondasp2
 		{
 			// DefaultView is shared by every user of this table, so this filter stays on it for
 			// any later bind in the same request.
-			DataView books = dsPersons.Tables["person"].DefaultView;
+			DataView view = dsPersons.Tables["person"].DefaultView;
 			// Doubling single quotes keeps a key that contains an apostrophe inside the RowFilter
 			// string literal.
-			books.RowFilter = "social_security_number = '"
+			view.RowFilter = "social_security_number = '"
 			+ dgperson.DataKeys[this.dgperson.SelectedIndex].ToString().Replace("'", "''") + "'";
-			dgbook.DataSource = books;
+			dgbook.DataSource = view;
 			dgbook.DataBind();
 		}
 		private void Page_Load(object sender, System.EventArgs e)
@@ -56,7 +56,7 @@ namespace beyondasp2
 		public void dgperson_SortCommand(object Sender, DataGridSortCommandEventArgs e)
 		{
 		  // The sort is stored on the shared DefaultView and takes effect on the rebind below.
-		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression.ToString();
+		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression;
 		  dgperson.DataBind();
 		}
 
@@ -91,12 +91,10 @@ namespace beyondasp2
 		public void dgperson_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 
-			int selectedIndex = this.dgperson.SelectedIndex;
-			
 			// Any RowFilter set earlier in this request on the same DefaultView is still applied
 			// here.
-			DataView books = this.dsPersons.Tables["person"].DefaultView;
-			this.dgbook.DataSource = books;
+			DataView view = this.dsPersons.Tables["person"].DefaultView;
+			this.dgbook.DataSource = view;
 			
 			this.dgbook.DataBind();
 		}
