@@ -67,7 +67,7 @@ namespace beyondasp2
 		{
 		  // The sort is stored on the table's shared DefaultView, so it only shows up after the
 		  // rebind below.
-		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression.ToString();
+		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression;
 		  dgperson.DataBind();
 		}
 		#region Web Form Designer generated code

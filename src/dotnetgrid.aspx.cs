@@ -53,7 +53,7 @@ namespace beyondasp2
         public void dgperson_SortCommand(Object Sender, System.Web.UI.WebControls.DataGridSortCommandEventArgs  e) {
             // The sort is set on the table's DefaultView, so the grid must bind through that view
             // for it to take effect; it is not kept across postbacks.
-            this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression.ToString();
+            this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression;
             this.dgperson.DataBind();
         }
 

@@ -146,7 +146,7 @@ namespace beyondasp2
 		{
 		  // The sort is stored on the shared DefaultView, but GetPersons hands out this same view,
 		  // so it applies on later binds too.
-		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression.ToString();
+		  this.dsPersons.Tables[0].DefaultView.Sort = e.SortExpression;
 		  LoadPersonsGrid();
 		}
 		#region Web Form Designer generated code
